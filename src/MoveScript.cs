@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class MoveScript : MonoBehaviour
 {
+	public GameObject prefab;
+	Vector3 offset;
+	public static bool ishit;
+
 	void OnMouseDown()
 	{
 		offset = prefab.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, 10));

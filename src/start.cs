@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class start : MonoBehaviour
 {
+	public GameObject prefab;
 
 	void Start()
 	{
