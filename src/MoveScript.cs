@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class MoveScript : MonoBehaviour
+public class MoveScript : MonoBehaviour
 {
 	public GameObject prefab;
 	Vector3 offset;

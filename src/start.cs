@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class start : MonoBehaviour
+public class start : MonoBehaviour
 {
 	public GameObject prefab;
 
