@@ -6,10 +6,10 @@ var ball = new MoveScript();
 ball.prefab = ball;
 var game = new start { prefab = ball };
 game.SendMessage("Start");
-while (Console.ReadLine()?.Split(' ') is { } a)
+while (Console.ReadLine()?.Split(' ') is { } frame)
 {
-	if (a.Length > 2) Input.mousePosition = new(float.Parse(a[1]), float.Parse(a[2]), 0);
-	ball.SendMessage(a[0]);
+	if (frame.Length > 2) Input.mousePosition = new(float.Parse(frame[1]), float.Parse(frame[2]), 0);
+	ball.SendMessage(frame[0]);
 	game.SendMessage("Update");
 	foreach (var o in GameObject.scene) Console.WriteLine(o.transform.position);
 }
